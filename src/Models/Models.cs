@@ -1,0 +1,7 @@
+namespace WebApp.Models.CommonModel
+{
+}
+
+namespace WebApp.Models.SysUser
+{
+}
