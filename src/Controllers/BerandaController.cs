@@ -1,0 +1,12 @@
+using System.Web.Mvc;
+
+namespace WebApp.Controllers
+{
+    public class BerandaController : Controller
+    {
+        public ActionResult Index()
+        {
+            return View();
+        }
+    }
+}
