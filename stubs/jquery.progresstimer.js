@@ -5,10 +5,7 @@
     {
         clearInterval(el.data('progressTimer').timer);
         el.find('.progress-bar').css('width', '100%').addClass(css).text(text);
-        if (onFinish)
-        {
-            onFinish.call(el);
-        }
+        onFinish.call(el);
     }
 
     $.fn.progressTimer = function (action, options)
